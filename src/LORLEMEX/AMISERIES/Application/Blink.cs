@@ -1,0 +1,6 @@
+namespace application{
+	public enum Blink{
+		OFF	= '0',
+		ON	= '1'
+	};
+}

@@ -1,0 +1,7 @@
+namespace application{
+	public enum Event{
+		NC			= 0,
+		LEVEL		=	1,
+		POWER_ON	=	2,
+	};
+}

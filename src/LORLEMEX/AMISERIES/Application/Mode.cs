@@ -1,0 +1,6 @@
+namespace application{
+	public enum Mode{
+		SLAVE = 48,
+		MASTER = 49,
+	}
+}
