@@ -1,5 +1,5 @@
 namespace application{
 	public enum Average{
-		ZERO = 0x30
+		ZERO = '0'
 	};
 }

@@ -1,6 +1,6 @@
 namespace application{
 	public enum Mode{
-		SLAVE = 48,
-		MASTER = 49,
+		SLAVE = '0',
+		MASTER = '1',
 	}
 }
